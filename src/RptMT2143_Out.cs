@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
@@ -12,6 +13,42 @@ namespace MT2143
 	/// </summary>
 	public partial class RptMT2143_Out : ActiveReport
 	{
+		/// <summary>
+		/// Detail rows printed since the last group footer; it picks the shade.
+		/// </summary>
+		private int i = 0;
+
+		#region コンストラクタ
+		/// <summary>
+		/// Lays out the report's sections and controls.
+		/// </summary>
+		public RptMT2143_Out()
+		{
+			InitializeComponent();
+		}
+		#endregion
+
+		#region subTenpo_Total_Get
+		/// <summary>
+		/// Sets gdecTotal[0] to the store's YOSAN and gdecTotal[1] to [12] to its YOSAN_1 to
+		/// YOSAN_12, each summed over every row of the DataSource whose TENPO_KEY is intTenpoCd.
+		/// </summary>
+		private void subTenpo_Total_Get(int intTenpoCd)
+		{
+			Array.Clear(ModMT2143_Main.gdecTotal, 0, 13);
+			foreach (DataRow dr in ((DataTable)this.DataSource).Rows)
+			{
+				if (Conversions.ToInteger(dr["TENPO_KEY"]) == intTenpoCd)
+				{
+					for (int intIdx = 0; intIdx <= 12; intIdx++)
+					{
+						ModMT2143_Main.gdecTotal[intIdx] += Conversions.ToDecimal(dr[intIdx == 0 ? "YOSAN" : "YOSAN_" + intIdx]);
+					}
+				}
+			}
+		}
+		#endregion
+
 		#region ActiveReports イベント 
 		
 		#region Detail
