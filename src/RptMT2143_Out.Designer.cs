@@ -91,7 +91,10 @@ namespace MT2143
 			// GrpFBUNRI
 			// 
 			this.GrpFBUNRI.Controls.AddRange(new ARControl[] {
-				this.txtBUNRI_CD, this.txtBUNRI_NM, this.txtBUNRI, this.txtBUNRI_URKEI, this.txtBUNRI_URKEI_1, this.txtBUNRI_URKEI_2, this.txtBUNRI_URKEI_3, this.txtBUNRI_URKEI_4, this.txtBUNRI_URKEI_5, this.txtBUNRI_URKEI_6, this.txtBUNRI_URKEI_7, this.txtBUNRI_URKEI_8, this.txtBUNRI_URKEI_9, this.txtBUNRI_URKEI_10, this.txtBUNRI_URKEI_11, this.txtBUNRI_URKEI_12, this.txtBUNRI_YOSAN, this.txtBUNRI_YOSAN_1, this.txtBUNRI_YOSAN_2, this.txtBUNRI_YOSAN_3, this.txtBUNRI_YOSAN_4, this.txtBUNRI_YOSAN_5, this.txtBUNRI_YOSAN_6, this.txtBUNRI_YOSAN_7, this.txtBUNRI_YOSAN_8, this.txtBUNRI_YOSAN_9, this.txtBUNRI_YOSAN_10, this.txtBUNRI_YOSAN_11, this.txtBUNRI_YOSAN_12, this.txtBUNRI_TASSEI, this.txtBUNRI_TASSEI_1, this.txtBUNRI_TASSEI_2, this.txtBUNRI_TASSEI_3, this.txtBUNRI_TASSEI_4, this.txtBUNRI_TASSEI_5, this.txtBUNRI_TASSEI_6, this.txtBUNRI_TASSEI_7, this.txtBUNRI_TASSEI_8, this.txtBUNRI_TASSEI_9, this.txtBUNRI_TASSEI_10, this.txtBUNRI_TASSEI_11, this.txtBUNRI_TASSEI_12});
+				this.txtBUNRI_CD, this.txtBUNRI_NM, this.txtBUNRI,
+				this.txtBUNRI_URKEI, this.txtBUNRI_URKEI_1, this.txtBUNRI_URKEI_2, this.txtBUNRI_URKEI_3, this.txtBUNRI_URKEI_4, this.txtBUNRI_URKEI_5, this.txtBUNRI_URKEI_6, this.txtBUNRI_URKEI_7, this.txtBUNRI_URKEI_8, this.txtBUNRI_URKEI_9, this.txtBUNRI_URKEI_10, this.txtBUNRI_URKEI_11, this.txtBUNRI_URKEI_12,
+				this.txtBUNRI_YOSAN, this.txtBUNRI_YOSAN_1, this.txtBUNRI_YOSAN_2, this.txtBUNRI_YOSAN_3, this.txtBUNRI_YOSAN_4, this.txtBUNRI_YOSAN_5, this.txtBUNRI_YOSAN_6, this.txtBUNRI_YOSAN_7, this.txtBUNRI_YOSAN_8, this.txtBUNRI_YOSAN_9, this.txtBUNRI_YOSAN_10, this.txtBUNRI_YOSAN_11, this.txtBUNRI_YOSAN_12,
+				this.txtBUNRI_TASSEI, this.txtBUNRI_TASSEI_1, this.txtBUNRI_TASSEI_2, this.txtBUNRI_TASSEI_3, this.txtBUNRI_TASSEI_4, this.txtBUNRI_TASSEI_5, this.txtBUNRI_TASSEI_6, this.txtBUNRI_TASSEI_7, this.txtBUNRI_TASSEI_8, this.txtBUNRI_TASSEI_9, this.txtBUNRI_TASSEI_10, this.txtBUNRI_TASSEI_11, this.txtBUNRI_TASSEI_12});
 			this.GrpFBUNRI.Name = "GrpFBUNRI";
 			this.txtBUNRI_CD.DataField = "BUNRI_KEY";
 			this.txtBUNRI_URKEI.DataField = "URKEI";
