@@ -110,7 +110,7 @@ namespace MT2143
         private int fnc月取得(DateTime dtmDate, int intMonth)
         {
             DateTime dtmFunc_Date = dtmDate.AddMonths(intMonth);
-            int intRetVal = Conversions.ToInteger(Microsoft.VisualBasic.Strings.Mid(Microsoft.VisualBasic.Strings.Replace(Conversions.ToString(dtmFunc_Date), "/", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary), 5, 2));
+            int intRetVal = Conversions.ToInteger(Strings.Mid(Strings.Replace(Conversions.ToString(dtmFunc_Date), "/", ""), 5, 2));
 
             return intRetVal;
         }
@@ -153,19 +153,19 @@ namespace MT2143
                 this.subTenpo_Total_Get(Conversions.ToInteger(this.lblH_TENPO_CD.Text));
                 // "#0" rounds to a whole number with no separators, so the rates below are
                 // computed from the rounded store budget, not the exact decimal.
-                txtBUNRI_YOSAN_12.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[12], "#0");
-                txtBUNRI_YOSAN_11.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[11], "#0");
-                txtBUNRI_YOSAN_10.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[10], "#0");
-                txtBUNRI_YOSAN_9.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[9], "#0");
-                txtBUNRI_YOSAN_8.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[8], "#0");
-                txtBUNRI_YOSAN_7.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[7], "#0");
-                txtBUNRI_YOSAN_6.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[6], "#0");
-                txtBUNRI_YOSAN_5.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[5], "#0");
-                txtBUNRI_YOSAN_4.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[4], "#0");
-                txtBUNRI_YOSAN_3.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[3], "#0");
-                txtBUNRI_YOSAN_2.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[2], "#0");
-                txtBUNRI_YOSAN_1.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[1], "#0");
-                txtBUNRI_YOSAN.Text = Microsoft.VisualBasic.Strings.Format(ModMT2143_Main.gdecTotal[0], "#0");
+                txtBUNRI_YOSAN_12.Text = Strings.Format(ModMT2143_Main.gdecTotal[12], "#0");
+                txtBUNRI_YOSAN_11.Text = Strings.Format(ModMT2143_Main.gdecTotal[11], "#0");
+                txtBUNRI_YOSAN_10.Text = Strings.Format(ModMT2143_Main.gdecTotal[10], "#0");
+                txtBUNRI_YOSAN_9.Text = Strings.Format(ModMT2143_Main.gdecTotal[9], "#0");
+                txtBUNRI_YOSAN_8.Text = Strings.Format(ModMT2143_Main.gdecTotal[8], "#0");
+                txtBUNRI_YOSAN_7.Text = Strings.Format(ModMT2143_Main.gdecTotal[7], "#0");
+                txtBUNRI_YOSAN_6.Text = Strings.Format(ModMT2143_Main.gdecTotal[6], "#0");
+                txtBUNRI_YOSAN_5.Text = Strings.Format(ModMT2143_Main.gdecTotal[5], "#0");
+                txtBUNRI_YOSAN_4.Text = Strings.Format(ModMT2143_Main.gdecTotal[4], "#0");
+                txtBUNRI_YOSAN_3.Text = Strings.Format(ModMT2143_Main.gdecTotal[3], "#0");
+                txtBUNRI_YOSAN_2.Text = Strings.Format(ModMT2143_Main.gdecTotal[2], "#0");
+                txtBUNRI_YOSAN_1.Text = Strings.Format(ModMT2143_Main.gdecTotal[1], "#0");
+                txtBUNRI_YOSAN.Text = Strings.Format(ModMT2143_Main.gdecTotal[0], "#0");
             }
 
             // The non-short-circuit | converts both cells even when the first is zero, so either
