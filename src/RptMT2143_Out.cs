@@ -110,9 +110,7 @@ namespace MT2143
         private int fnc月取得(DateTime dtmDate, int intMonth)
         {
             DateTime dtmFunc_Date = dtmDate.AddMonths(intMonth);
-            int intRetVal = Conversions.ToInteger(Strings.Mid(Strings.Replace(Conversions.ToString(dtmFunc_Date), "/", ""), 5, 2));
-
-            return intRetVal;
+            return Conversions.ToInteger(Strings.Mid(Strings.Replace(Conversions.ToString(dtmFunc_Date), "/", ""), 5, 2));
         }
         #endregion
 		#endregion Detail
