@@ -70,16 +70,16 @@ namespace MT2143
                     // The backslashes split the bookmark into nested levels: store, then group,
                     // then item. Format "#0" prints the key without leading zeros, so a key of 7
                     // shows as "(分類：7)".
-                    Detail.AddBookmark("(" + "店舗" + "：" + txtTENPO_KEY.Text + ")" + this.lblH_TENPO_NM.Text + "\\" + "(" + "分類" + "：" + Strings.Format(intBUNRI_KEY, "#0") + ")" + ModMT2143_Main.gFnc分類名称取得(intBUNRI_KEY) + "\\" + "(" + "商品" + "：" + txtBUMON_CD.Text + ")" + txtBUMON_NM.Text);
+                    Detail.AddBookmark("(店舗：" + txtTENPO_KEY.Text + ")" + this.lblH_TENPO_NM.Text + "\\(分類：" + Strings.Format(intBUNRI_KEY, "#0") + ")" + ModMT2143_Main.gFnc分類名称取得(intBUNRI_KEY) + "\\(商品：" + txtBUMON_CD.Text + ")" + txtBUMON_NM.Text);
                     break;
                 case 2: 
-                    Detail.AddBookmark("(" + "店舗" + "：" + txtTENPO_KEY.Text + ")" + this.lblH_TENPO_NM.Text + "\\" + "(" + "部門" + "：" + Strings.Format(intBUNRI_KEY, "#0") + ")" + ModMT2143_Main.gFnc部門名称取得(intBUNRI_KEY) + "\\" + "(" + "商品" + "：" + txtBUMON_CD.Text + ")" + txtBUMON_NM.Text);
+                    Detail.AddBookmark("(店舗：" + txtTENPO_KEY.Text + ")" + this.lblH_TENPO_NM.Text + "\\(部門：" + Strings.Format(intBUNRI_KEY, "#0") + ")" + ModMT2143_Main.gFnc部門名称取得(intBUNRI_KEY) + "\\(商品：" + txtBUMON_CD.Text + ")" + txtBUMON_NM.Text);
                     break;
                 case 3: 
-                    Detail.AddBookmark("(" + "店舗" + "：" + txtTENPO_KEY.Text + ")" + this.lblH_TENPO_NM.Text + "\\" + "(" + "メーカー" + "：" + Strings.Format(intBUNRI_KEY, "#0") + ")" + ModMT2143_Main.gFncメーカ名称取得(intBUNRI_KEY) + "\\" + "(" + "商品" + "：" + txtBUMON_CD.Text + ")" + txtBUMON_NM.Text);
+                    Detail.AddBookmark("(店舗：" + txtTENPO_KEY.Text + ")" + this.lblH_TENPO_NM.Text + "\\(メーカー：" + Strings.Format(intBUNRI_KEY, "#0") + ")" + ModMT2143_Main.gFncメーカ名称取得(intBUNRI_KEY) + "\\(商品：" + txtBUMON_CD.Text + ")" + txtBUMON_NM.Text);
                     break;
                 case 4: 
-                    Detail.AddBookmark("(" + "店舗" + "：" + txtTENPO_KEY.Text + ")" + this.lblH_TENPO_NM.Text + "\\" + "(" + "クラス" + "：" + Strings.Format(intBUNRI_KEY, "#0") + ")" + ModMT2143_Main.gFncクラス名称取得(intBUNRI_KEY) + "\\" + "(" + "商品" + "：" + txtBUMON_CD.Text + ")" + txtBUMON_NM.Text);
+                    Detail.AddBookmark("(店舗：" + txtTENPO_KEY.Text + ")" + this.lblH_TENPO_NM.Text + "\\(クラス：" + Strings.Format(intBUNRI_KEY, "#0") + ")" + ModMT2143_Main.gFncクラス名称取得(intBUNRI_KEY) + "\\(商品：" + txtBUMON_CD.Text + ")" + txtBUMON_NM.Text);
                     break;
             }
 
@@ -125,19 +125,19 @@ namespace MT2143
                     txtBUNRI_NM.Text = ModMT2143_Main.gFnc分類名称取得(Conversions.ToInteger(txtBUNRI_CD.Text));
                     // All modes read header row 2; each subtotal type picks its own header name
                     // (3, 5, 7 or 9) and appends "計" to it.
-                    txtBUNRI.Text = "[ " + ModMT2143_Main.gudt帳票ヘッダー項目Data[2].mstrHeaderNm3 + "計" + " ]";
+                    txtBUNRI.Text = "[ " + ModMT2143_Main.gudt帳票ヘッダー項目Data[2].mstrHeaderNm3 + "計 ]";
                     break;
                 case 2: 
                     txtBUNRI_NM.Text = ModMT2143_Main.gFnc部門名称取得(Conversions.ToInteger(txtBUNRI_CD.Text));
-                    txtBUNRI.Text = "[ " + ModMT2143_Main.gudt帳票ヘッダー項目Data[2].mstrHeaderNm5 + "計" + " ]";
+                    txtBUNRI.Text = "[ " + ModMT2143_Main.gudt帳票ヘッダー項目Data[2].mstrHeaderNm5 + "計 ]";
                     break;
                 case 3: 
                     txtBUNRI_NM.Text = ModMT2143_Main.gFncメーカ名称取得(Conversions.ToInteger(txtBUNRI_CD.Text));
-                    txtBUNRI.Text = "[ " + ModMT2143_Main.gudt帳票ヘッダー項目Data[2].mstrHeaderNm7 + "計" + " ]";
+                    txtBUNRI.Text = "[ " + ModMT2143_Main.gudt帳票ヘッダー項目Data[2].mstrHeaderNm7 + "計 ]";
                     break;
                 case 4: 
                     txtBUNRI_NM.Text = ModMT2143_Main.gFncクラス名称取得(Conversions.ToInteger(txtBUNRI_CD.Text));
-                    txtBUNRI.Text = "[ " + ModMT2143_Main.gudt帳票ヘッダー項目Data[2].mstrHeaderNm9 + "計" + " ]";
+                    txtBUNRI.Text = "[ " + ModMT2143_Main.gudt帳票ヘッダー項目Data[2].mstrHeaderNm9 + "計 ]";
                     break;
             }
 
